@@ -1,0 +1,108 @@
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace Newtonsoft.Json.Converters.Fakes
+{
+    /// <summary>
+    /// Stub of IsoDateTimeConverter. A getter result comes from CanReadGet or CanWriteGet when set,
+    /// otherwise from the real converter if CallBase is true, and otherwise from the instance
+    /// behavior.
+    /// </summary>
+    [StubClass(typeof(IsoDateTimeConverter))]
+    [DebuggerNonUserCode]
+    [DebuggerDisplay("Stub of IsoDateTimeConverter")]
+    public class StubIsoDateTimeConverter: IsoDateTimeConverter, IStub<IsoDateTimeConverter>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// False by default, which sends unset getters to the instance behavior rather than to the
+        /// real converter.
+        /// </summary>
+        public Boolean CallBase { get; set; }
+
+        public override Boolean CanRead
+        {
+            get
+            {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                // Runs before the delegate check, so the observer sees the call even when a test
+                // delegate supplies the result.
+                if (observer != null)
+                    observer.Enter(typeof(global::Newtonsoft.Json.JsonConverter), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::Newtonsoft.Json.JsonConverter), "CanRead", true, typeof(Boolean)));
+                // The local copy guards against the field being set to null between the check and
+                // the invocation.
+                var func = CanReadGet;
+                if ((object)func != null)
+                    return func();
+                if (CallBase)
+                    return base.CanRead;
+                // Used only when no delegate is set and CallBase is false. The lookup key is the
+                // getter's method name.
+                return ((IStub)this).InstanceBehavior.Result<StubIsoDateTimeConverter, Boolean>(this, "get_CanRead");
+            }
+        }
+
+        public override Boolean CanWrite
+        {
+            get
+            {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Newtonsoft.Json.JsonConverter), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::Newtonsoft.Json.JsonConverter), "CanWrite", true, typeof(Boolean)));
+                var func = CanWriteGet;
+                if ((object)func != null)
+                    return func();
+                if (CallBase)
+                    return base.CanWrite;
+                return ((IStub)this).InstanceBehavior.Result<StubIsoDateTimeConverter, Boolean>(this, "get_CanWrite");
+            }
+        }
+
+        public FakesDelegates.Func<Type,Boolean> CanConvertType;
+        public FakesDelegates.Func<Boolean> CanReadGet;
+        public FakesDelegates.Func<Boolean> CanWriteGet;
+        public FakesDelegates.Func<JsonReader,Type,Object,JsonSerializer,Object> ReadJsonJsonReaderTypeObjectJsonSerializer;
+        public FakesDelegates.Action<JsonWriter,Object,JsonSerializer> WriteJsonJsonWriterObjectJsonSerializer;
+        public StubIsoDateTimeConverter()
+        {
+            this.InitializeStub();
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field means the current shared behavior applies, so setting null restores
+                // that default.
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // Falls back to the current shared observer while no observer is assigned to this
+                // instance.
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+    }
+}
