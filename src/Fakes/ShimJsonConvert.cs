@@ -8,6 +8,7 @@ namespace Newtonsoft.Json.Fakes
     using System.Xml.Linq;
     using System.Xml.Serialization;
     using Newtonsoft.Json;
+    using Formatting = Newtonsoft.Json.Formatting;
     
     
     /// <summary>

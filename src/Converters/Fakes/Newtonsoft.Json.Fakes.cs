@@ -536,6 +536,57 @@ namespace Newtonsoft.Json.Converters.Fakes
             }
         }
 
+        /// <summary>Sets the stub of JsonConverter.CanConvert(Type objectType)</summary>
+        [DebuggerHidden()]
+        public override bool CanConvert(System.Type objectType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> stub_CanConvert = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool>(this.CanConvert);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DateTimeConverterBase), stub_CanConvert, objectType);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> _storage_CanConvertType = this.CanConvertType;
+            if ((_storage_CanConvertType != null)) {
+                return _storage_CanConvertType(objectType);
+            }
+            if (___callBase) {
+                return base.CanConvert(objectType);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDateTimeConverterBase, bool>(this, "CanConvert");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override object ReadJson(Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> stub_ReadJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object>(this.ReadJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.JsonConverter), stub_ReadJson, reader, objectType, existingValue, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> _storage_ReadJsonJsonReaderTypeObjectJsonSerializer = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((_storage_ReadJsonJsonReaderTypeObjectJsonSerializer != null)) {
+                return _storage_ReadJsonJsonReaderTypeObjectJsonSerializer(reader, objectType, existingValue, serializer);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDateTimeConverterBase, object>(this, "ReadJson");
+        }
+
+        /// <summary>Sets the stub of JsonConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override void WriteJson(Newtonsoft.Json.JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> stub_WriteJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer>(this.WriteJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.JsonConverter), stub_WriteJson, writer, value, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> _storage_WriteJsonJsonWriterObjectJsonSerializer = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((_storage_WriteJsonJsonWriterObjectJsonSerializer != null)) {
+                _storage_WriteJsonJsonWriterObjectJsonSerializer(writer, value, serializer);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDateTimeConverterBase>(this, "WriteJson");
+        }
+
         [DebuggerHidden()]
         private void InitializeStub() {
         }

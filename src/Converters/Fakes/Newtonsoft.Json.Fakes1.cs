@@ -1,6 +1,6 @@
 namespace Newtonsoft.Json.Converters.Fakes
 {
-    
+    using Microsoft.QualityTools.Testing.Fakes;
     
     /// <summary>Shim type for Newtonsoft.Json.Converters.BinaryConverter</summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Newtonsoft.Json.Converters.BinaryConverter))]

@@ -25,7 +25,7 @@ namespace Newtonsoft.Json.Linq.Fakes
         [global::System.Diagnostics.DebuggerNonUserCode]
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags)((global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Static | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", (global::System.Reflection.BindingFlags)((global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic)))]
             set
             {
                 // Replaces the static initializer of JEnumerable<T> for this T only; the target is

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Newtonsoft.Json.Linq;
 namespace Newtonsoft.Json.Linq.Fakes
 {

@@ -13,7 +13,6 @@ using System.Threading.Tasks;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Newtonsoft.Json.Linq;
 namespace Newtonsoft.Json.Linq.Fakes
 {

@@ -4,7 +4,6 @@ namespace Newtonsoft.Json.Linq.Fakes
     using System.Diagnostics;
     using System.Reflection;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Newtonsoft.Json;
@@ -15,7 +14,7 @@ namespace Newtonsoft.Json.Linq.Fakes
     /// </summary>
     [DebuggerNonUserCode()]
     [DebuggerDisplay("JsonMergeSettings 的填充码")]
-    [ShimClass(typeof(global::Newtonsoft.Json.JsonMergeSettings))]
+    [ShimClass(typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings))]
     public class ShimJsonMergeSettings : ShimBase<JsonMergeSettings>
     {
         #region Constructors and Destructor
@@ -57,54 +56,54 @@ namespace Newtonsoft.Json.Linq.Fakes
             set {
                 // This is attached to the type, so it covers all JsonMergeSettings objects, not
                 // just Instance, and it yields to any member that has its own shim.
-                ShimBehaviors.AttachToType(typeof(global::Newtonsoft.Json.JsonMergeSettings), value);
+                ShimBehaviors.AttachToType(typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), value);
             }
         }
         
         /// <summary>Sets the shim of JsonMergeSettings.JsonMergeSettings()</summary>
-        public static FakesDelegates.Action<global::Newtonsoft.Json.JsonMergeSettings> Constructor {
+        public static FakesDelegates.Action<global::Newtonsoft.Json.Linq.JsonMergeSettings> Constructor {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // A null instance makes this apply to every construction of JsonMergeSettings. The
                 // delegate receives the new object as its argument, which is why it is not
                 // uncurried.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, ".ctor", typeof(void));
             }
         }
         
         /// <summary>Sets the shim of JsonMergeSettings.MergeArrayHandling.get</summary>
-        public FakesDelegates.Func<global::Newtonsoft.Json.MergeArrayHandling> MergeArrayHandlingGet {
+        public FakesDelegates.Func<global::Newtonsoft.Json.Linq.MergeArrayHandling> MergeArrayHandlingGet {
             [ShimMethod("get_MergeArrayHandling", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Uncurrify adds the target-object parameter the runtime expects. Passing Instance
                 // scopes the detour to this one object.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.JsonMergeSettings), Instance, "get_MergeArrayHandling", typeof(global::Newtonsoft.Json.MergeArrayHandling));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeArrayHandling>(), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), Instance, "get_MergeArrayHandling", typeof(global::Newtonsoft.Json.Linq.MergeArrayHandling));
             }
         }
         
         /// <summary>Sets the shim of JsonMergeSettings.MergeArrayHandling.set</summary>
-        public FakesDelegates.Action<global::Newtonsoft.Json.MergeArrayHandling> MergeArrayHandlingSetMergeArrayHandling {
+        public FakesDelegates.Action<global::Newtonsoft.Json.Linq.MergeArrayHandling> MergeArrayHandlingSetMergeArrayHandling {
             [ShimMethod("set_MergeArrayHandling", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The type list is the return type (void) and then the parameter type; it has to
                 // match the real setter for the member to be found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.JsonMergeSettings), Instance, "set_MergeArrayHandling", typeof(void), typeof(global::Newtonsoft.Json.MergeArrayHandling));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeArrayHandling>(), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), Instance, "set_MergeArrayHandling", typeof(void), typeof(global::Newtonsoft.Json.Linq.MergeArrayHandling));
             }
         }
         
         /// <summary>Sets the shim of JsonMergeSettings.MergeNullValueHandling.get</summary>
-        public FakesDelegates.Func<global::Newtonsoft.Json.MergeNullValueHandling> MergeNullValueHandlingGet {
+        public FakesDelegates.Func<global::Newtonsoft.Json.Linq.MergeNullValueHandling> MergeNullValueHandlingGet {
             [ShimMethod("get_MergeNullValueHandling", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.JsonMergeSettings), Instance, "get_MergeNullValueHandling", typeof(global::Newtonsoft.Json.MergeNullValueHandling));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeNullValueHandling>(), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), Instance, "get_MergeNullValueHandling", typeof(global::Newtonsoft.Json.Linq.MergeNullValueHandling));
             }
         }
         
         /// <summary>Sets the shim of JsonMergeSettings.MergeNullValueHandling.set</summary>
-        public FakesDelegates.Action<global::Newtonsoft.Json.MergeNullValueHandling> MergeNullValueHandlingSetMergeNullValueHandling {
+        public FakesDelegates.Action<global::Newtonsoft.Json.Linq.MergeNullValueHandling> MergeNullValueHandlingSetMergeNullValueHandling {
             [ShimMethod("set_MergeNullValueHandling", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.JsonMergeSettings), Instance, "set_MergeNullValueHandling", typeof(void), typeof(global::Newtonsoft.Json.MergeNullValueHandling));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeNullValueHandling>(), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), Instance, "set_MergeNullValueHandling", typeof(void), typeof(global::Newtonsoft.Json.Linq.MergeNullValueHandling));
             }
         }
         
@@ -114,7 +113,7 @@ namespace Newtonsoft.Json.Linq.Fakes
             set {
                 // This property's type is System.StringComparison, not a Newtonsoft.Json enum, so
                 // that type must appear in the signature.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.JsonMergeSettings), Instance, "get_PropertyNameComparison", typeof(global::System.StringComparison));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::System.StringComparison>(), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), Instance, "get_PropertyNameComparison", typeof(global::System.StringComparison));
             }
         }
         
@@ -124,7 +123,7 @@ namespace Newtonsoft.Json.Linq.Fakes
             set {
                 // The member name here follows the parameter type, StringComparison, while the
                 // accessor string still names the property.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.JsonMergeSettings), Instance, "set_PropertyNameComparison", typeof(void), typeof(global::System.StringComparison));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::System.StringComparison>(), typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), Instance, "set_PropertyNameComparison", typeof(void), typeof(global::System.StringComparison));
             }
         }
         #endregion
@@ -133,57 +132,57 @@ namespace Newtonsoft.Json.Linq.Fakes
         /// <summary>Fake All Instances Definition for JsonMergeSettings</summary>
         public static class AllInstances {
             /// <summary>Sets the shim of JsonMergeSettings.MergeArrayHandling.get for all instances</summary>
-            public static FakesDelegates.Func<global::Newtonsoft.Json.JsonMergeSettings, global::Newtonsoft.Json.MergeArrayHandling> MergeArrayHandlingGet {
+            public static FakesDelegates.Func<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeArrayHandling> MergeArrayHandlingGet {
                 [ShimMethod("get_MergeArrayHandling", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Null as the instance applies this to all JsonMergeSettings objects. The
                     // delegate's first parameter is the object read from, so no Uncurrify is
                     // needed.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, "get_MergeArrayHandling", typeof(global::Newtonsoft.Json.MergeArrayHandling));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, "get_MergeArrayHandling", typeof(global::Newtonsoft.Json.Linq.MergeArrayHandling));
                 }
             }
             
             /// <summary>Sets the shim of JsonMergeSettings.MergeArrayHandling.set for all instances</summary>
-            public static FakesDelegates.Action<global::Newtonsoft.Json.JsonMergeSettings, global::Newtonsoft.Json.MergeArrayHandling> MergeArrayHandlingSetMergeArrayHandling {
+            public static FakesDelegates.Action<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeArrayHandling> MergeArrayHandlingSetMergeArrayHandling {
                 [ShimMethod("set_MergeArrayHandling", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate takes the object and then the new value, the same order as the
                     // real setter's receiver and argument.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, "set_MergeArrayHandling", typeof(void), typeof(global::Newtonsoft.Json.MergeArrayHandling));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, "set_MergeArrayHandling", typeof(void), typeof(global::Newtonsoft.Json.Linq.MergeArrayHandling));
                 }
             }
             
             /// <summary>Sets the shim of JsonMergeSettings.MergeNullValueHandling.get for all instances</summary>
-            public static FakesDelegates.Func<global::Newtonsoft.Json.JsonMergeSettings, global::Newtonsoft.Json.MergeNullValueHandling> MergeNullValueHandlingGet {
+            public static FakesDelegates.Func<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeNullValueHandling> MergeNullValueHandlingGet {
                 [ShimMethod("get_MergeNullValueHandling", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, "get_MergeNullValueHandling", typeof(global::Newtonsoft.Json.MergeNullValueHandling));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, "get_MergeNullValueHandling", typeof(global::Newtonsoft.Json.Linq.MergeNullValueHandling));
                 }
             }
             
             /// <summary>Sets the shim of JsonMergeSettings.MergeNullValueHandling.set for all instances</summary>
-            public static FakesDelegates.Action<global::Newtonsoft.Json.JsonMergeSettings, global::Newtonsoft.Json.MergeNullValueHandling> MergeNullValueHandlingSetMergeNullValueHandling {
+            public static FakesDelegates.Action<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::Newtonsoft.Json.Linq.MergeNullValueHandling> MergeNullValueHandlingSetMergeNullValueHandling {
                 [ShimMethod("set_MergeNullValueHandling", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, "set_MergeNullValueHandling", typeof(void), typeof(global::Newtonsoft.Json.MergeNullValueHandling));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, "set_MergeNullValueHandling", typeof(void), typeof(global::Newtonsoft.Json.Linq.MergeNullValueHandling));
                 }
             }
             
             /// <summary>Sets the shim of JsonMergeSettings.PropertyNameComparison.get for all instances</summary>
-            public static FakesDelegates.Func<global::Newtonsoft.Json.JsonMergeSettings, global::System.StringComparison> PropertyNameComparisonGet {
+            public static FakesDelegates.Func<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::System.StringComparison> PropertyNameComparisonGet {
                 [ShimMethod("get_PropertyNameComparison", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The getter signature is only the return type, since a getter takes no
                     // parameters.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, "get_PropertyNameComparison", typeof(global::System.StringComparison));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, "get_PropertyNameComparison", typeof(global::System.StringComparison));
                 }
             }
             
             /// <summary>Sets the shim of JsonMergeSettings.PropertyNameComparison.set for all instances</summary>
-            public static FakesDelegates.Action<global::Newtonsoft.Json.JsonMergeSettings, global::System.StringComparison> PropertyNameComparisonSetStringComparison {
+            public static FakesDelegates.Action<global::Newtonsoft.Json.Linq.JsonMergeSettings, global::System.StringComparison> PropertyNameComparisonSetStringComparison {
                 [ShimMethod("set_PropertyNameComparison", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.JsonMergeSettings), null, "set_PropertyNameComparison", typeof(void), typeof(global::System.StringComparison));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Linq.JsonMergeSettings), null, "set_PropertyNameComparison", typeof(void), typeof(global::System.StringComparison));
                 }
             }
         }

@@ -2,7 +2,7 @@ using System;
 
 namespace Newtonsoft.Json.Linq.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Newtonsoft.Json;
     using System.Diagnostics;

@@ -1,7 +1,6 @@
 namespace Newtonsoft.Json.Serialization.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Serialization;

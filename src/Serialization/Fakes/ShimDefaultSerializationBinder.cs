@@ -1,6 +1,5 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 
 namespace Newtonsoft.Json.Serialization.Fakes
 {

@@ -69,7 +69,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // The per-instance delegate has no receiver parameter, so Uncurrify adapts it
                 // before registration. Passing base.Instance limits the detour to the object this
                 // shim wraps, so other JsonArrayContract objects keep their behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_CanDeserialize", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_CanDeserialize", typeof(bool));
             }
         }
         
@@ -82,7 +82,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // For a setter the type list starts with typeof(void) for the return and then
                 // gives the parameter type, while getters pass only their return type. Reordering
                 // the list would describe a different signature than the one being detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "set_CanDeserialize", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "set_CanDeserialize", typeof(void), typeof(bool));
             }
         }
         
@@ -95,7 +95,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // CollectionItemType is reached through the public lookup, and the replacement
                 // must return a Type. The value it returns is what the wrapped instance reports
                 // for this getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_CollectionItemType", typeof(global::System.Type));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::System.Type>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_CollectionItemType", typeof(global::System.Type));
             }
         }
         
@@ -125,7 +125,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // The lookup names IList as the return type, so the replacement must produce an
                 // IList. Returning null from the delegate hands null to whatever called
                 // CreateTemporaryCollection.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "CreateTemporaryCollection", typeof(global::System.Collections.IList));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::System.Collections.IList>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "CreateTemporaryCollection", typeof(global::System.Collections.IList));
             }
         }
         
@@ -135,7 +135,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> HasParameterizedCreatorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HasParameterizedCreator", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_HasParameterizedCreator", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_HasParameterizedCreator", typeof(bool));
             }
         }
         
@@ -148,7 +148,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // HasParameterizedCreatorInternal is found through the non-public lookup, while
                 // the HasParameterizedCreator getter and setter use the public one. They are
                 // registered under distinct names, so each has to be shimmed on its own.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_HasParameterizedCreatorInternal", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_HasParameterizedCreatorInternal", typeof(bool));
             }
         }
         
@@ -158,7 +158,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> HasParameterizedCreatorSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HasParameterizedCreator", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "set_HasParameterizedCreator", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "set_HasParameterizedCreator", typeof(void), typeof(bool));
             }
         }
         
@@ -170,7 +170,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
             set {
                 // IsArray uses the non-public lookup while IsMultidimensionalArray uses the public
                 // one. Mixing up the two calls would leave one of them unmatched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_IsArray", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_IsArray", typeof(bool));
             }
         }
         
@@ -180,43 +180,43 @@ namespace Newtonsoft.Json.Serialization.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsMultidimensionalArrayGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMultidimensionalArray", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_IsMultidimensionalArray", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_IsMultidimensionalArray", typeof(bool));
             }
         }
         
         /// <summary>
         ///对方法“get_OverrideCreator”设置填充，在调用时返回备用值。
         ///</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OverrideCreator", 20)]
             set {
                 // The getter and setter of OverrideCreator are separate detours. Replacing this
                 // getter does not intercept assignments made through set_OverrideCreator, and the
                 // reverse also holds.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_OverrideCreator", typeof(global::Newtonsoft.Json.ObjectConstructor<object>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_OverrideCreator", typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>));
             }
         }
         
         /// <summary>
         ///对方法“set_OverrideCreator”设置填充，在调用时返回备用值。
         ///</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OverrideCreator", 20)]
             set {
                 // The setter delegate is an Action taking the ObjectConstructor<object>; the void
                 // return and then that parameter type must stay in this order for the lookup to
                 // match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "set_OverrideCreator", typeof(void), typeof(global::Newtonsoft.Json.ObjectConstructor<object>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "set_OverrideCreator", typeof(void), typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>));
             }
         }
         
         /// <summary>
         ///对方法“get_ParameterizedCreator”设置填充，在调用时返回备用值。
         ///</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.ObjectConstructor<object>> ParameterizedCreatorGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.ObjectConstructor<object>> ParameterizedCreatorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParameterizedCreator", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_ParameterizedCreator", typeof(global::Newtonsoft.Json.ObjectConstructor<object>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_ParameterizedCreator", typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>));
             }
         }
         
@@ -226,7 +226,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldCreateWrapperGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShouldCreateWrapper", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_ShouldCreateWrapper", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, bool>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "get_ShouldCreateWrapper", typeof(bool));
             }
         }
         
@@ -239,7 +239,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // StoreFSharpListCreatorIfNecessary returns nothing, so its replacement is an
                 // Action over the Type argument. The lookup lists typeof(void) and then
                 // typeof(Type).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "StoreFSharpListCreatorIfNecessary", typeof(void), typeof(global::System.Type));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::System.Type>(), typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), base.Instance, "StoreFSharpListCreatorIfNecessary", typeof(void), typeof(global::System.Type));
             }
         }
         
@@ -347,30 +347,30 @@ namespace Newtonsoft.Json.Serialization.Fakes
             /// <summary>
             ///对方法“get_OverrideCreator”设置填充，在调用时返回备用值。使用填充类型 ShimJsonArrayContract 可设置全部实例的委托。
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OverrideCreator", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), null, "get_OverrideCreator", typeof(global::Newtonsoft.Json.ObjectConstructor<object>));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), null, "get_OverrideCreator", typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>));
                 }
             }
             
             /// <summary>
             ///对方法“set_OverrideCreator”设置填充，在调用时返回备用值。使用填充类型 ShimJsonArrayContract 可设置全部实例的委托。
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OverrideCreator", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), null, "set_OverrideCreator", typeof(void), typeof(global::Newtonsoft.Json.ObjectConstructor<object>));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), null, "set_OverrideCreator", typeof(void), typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>));
                 }
             }
             
             /// <summary>
             ///对方法“get_ParameterizedCreator”设置填充，在调用时返回备用值。使用填充类型 ShimJsonArrayContract 可设置全部实例的委托。
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.ObjectConstructor<object>> ParameterizedCreatorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.JsonArrayContract, global::Newtonsoft.Json.Serialization.ObjectConstructor<object>> ParameterizedCreatorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParameterizedCreator", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), null, "get_ParameterizedCreator", typeof(global::Newtonsoft.Json.ObjectConstructor<object>));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Newtonsoft.Json.Serialization.JsonArrayContract), null, "get_ParameterizedCreator", typeof(global::Newtonsoft.Json.Serialization.ObjectConstructor<object>));
                 }
             }
             

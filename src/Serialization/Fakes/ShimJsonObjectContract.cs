@@ -268,26 +268,26 @@ namespace Newtonsoft.Json.Serialization.Fakes {
         /// OverrideCreator is public, so it uses the public registration path. Compare
         /// ParameterizedCreator below, which has the same delegate type.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorGet {
             
             
             [ShimMethod("get_OverrideCreator", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "get_OverrideCreator", typeof(Newtonsoft.Json.ObjectConstructor<object>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "get_OverrideCreator", typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>), new Type[0]);
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
             
             
             [ShimMethod("set_OverrideCreator", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "set_OverrideCreator", typeof(void), new Type[] {
-                            typeof(Newtonsoft.Json.ObjectConstructor<object>)});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "set_OverrideCreator", typeof(void), new Type[] {
+                            typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>)});
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.ObjectConstructor<object>> ParameterizedCreatorGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.ObjectConstructor<object>> ParameterizedCreatorGet {
             
             
             [ShimMethod("get_ParameterizedCreator", BindingFlags.Instance | BindingFlags.NonPublic)]
@@ -295,17 +295,17 @@ namespace Newtonsoft.Json.Serialization.Fakes {
                 // The ParameterizedCreator accessors are non-public, unlike OverrideCreator just
                 // above. The two have the same ObjectConstructor<object> type and differ only in
                 // visibility and name.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "get_ParameterizedCreator", typeof(Newtonsoft.Json.ObjectConstructor<object>), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "get_ParameterizedCreator", typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>), new Type[0]);
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.ObjectConstructor<object>> ParameterizedCreatorSetObjectConstructorOfObject {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.ObjectConstructor<object>> ParameterizedCreatorSetObjectConstructorOfObject {
             
             
             [ShimMethod("set_ParameterizedCreator", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "set_ParameterizedCreator", typeof(void), new Type[] {
-                            typeof(Newtonsoft.Json.ObjectConstructor<object>)});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>>(), typeof(Newtonsoft.Json.Serialization.JsonObjectContract), this.Instance, "set_ParameterizedCreator", typeof(void), new Type[] {
+                            typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>)});
             }
         }
         
@@ -567,26 +567,26 @@ namespace Newtonsoft.Json.Serialization.Fakes {
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorGet {
                 
                 
                 [ShimMethod("get_OverrideCreator", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(Newtonsoft.Json.Serialization.JsonObjectContract), ((object)(null)), "get_OverrideCreator", typeof(Newtonsoft.Json.ObjectConstructor<object>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Newtonsoft.Json.Serialization.JsonObjectContract), ((object)(null)), "get_OverrideCreator", typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>), new Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>> OverrideCreatorSetObjectConstructorOfObject {
                 
                 
                 [ShimMethod("set_OverrideCreator", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Newtonsoft.Json.Serialization.JsonObjectContract), ((object)(null)), "set_OverrideCreator", typeof(void), new Type[] {
-                                typeof(Newtonsoft.Json.ObjectConstructor<object>)});
+                                typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>> ParameterizedCreatorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>> ParameterizedCreatorGet {
                 
                 
                 [ShimMethod("get_ParameterizedCreator", BindingFlags.Instance | BindingFlags.NonPublic)]
@@ -594,11 +594,11 @@ namespace Newtonsoft.Json.Serialization.Fakes {
                     // This is the all-instances form of the non-public ParameterizedCreator
                     // getter. The registration is the same as the instance form except that the
                     // instance is null and there is no Uncurrify.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Newtonsoft.Json.Serialization.JsonObjectContract), ((object)(null)), "get_ParameterizedCreator", typeof(Newtonsoft.Json.ObjectConstructor<object>), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Newtonsoft.Json.Serialization.JsonObjectContract), ((object)(null)), "get_ParameterizedCreator", typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>), new Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.ObjectConstructor<object>> ParameterizedCreatorSetObjectConstructorOfObject {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.JsonObjectContract, Newtonsoft.Json.Serialization.ObjectConstructor<object>> ParameterizedCreatorSetObjectConstructorOfObject {
                 
                 
                 [ShimMethod("set_ParameterizedCreator", BindingFlags.Instance | BindingFlags.NonPublic)]
@@ -606,7 +606,7 @@ namespace Newtonsoft.Json.Serialization.Fakes {
                     // The setter form registers a void return with one ObjectConstructor<object>
                     // parameter. It goes through the non-public path like its getter.
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Newtonsoft.Json.Serialization.JsonObjectContract), ((object)(null)), "set_ParameterizedCreator", typeof(void), new Type[] {
-                                typeof(Newtonsoft.Json.ObjectConstructor<object>)});
+                                typeof(Newtonsoft.Json.Serialization.ObjectConstructor<object>)});
                 }
             }
             

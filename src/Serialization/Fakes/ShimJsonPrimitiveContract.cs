@@ -2,7 +2,6 @@ namespace Newtonsoft.Json.Serialization.Fakes
 {
         using System;
         using Microsoft.QualityTools.Testing.Fakes;
-        using Microsoft.QualityTools.Testing.Fakes.Instances;
         using Microsoft.QualityTools.Testing.Fakes.Shims;
 
 

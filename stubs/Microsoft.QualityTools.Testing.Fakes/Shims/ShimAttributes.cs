@@ -1,0 +1,59 @@
+// Stand-in for the Microsoft Fakes runtime, which no package registry serves: written from
+// the calls in src/ alone.
+namespace Microsoft.QualityTools.Testing.Fakes.Shims
+{
+    using System;
+    using System.Reflection;
+
+    /// <summary>The visibility and kind of a shimmed member.</summary>
+    [Flags]
+    public enum ShimMethodTypes
+    {
+        None = 0,
+        Instance = 4,
+        Static = 8,
+        Public = 16,
+        NonPublic = 32,
+        InstancePublic = Instance | Public,
+        InstanceNonPublic = Instance | NonPublic,
+        StaticPublic = Static | Public,
+        StaticNonPublic = Static | NonPublic,
+    }
+
+    /// <summary>Marks a shim class with the type whose members it replaces.</summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+    public sealed class ShimClassAttribute : Attribute
+    {
+        public ShimClassAttribute(Type shimmedType)
+        {
+            this.ShimmedType = shimmedType;
+        }
+
+        public Type ShimmedType { get; private set; }
+    }
+
+    /// <summary>Marks a shim member with the name and binding flags of the member it replaces.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, Inherited = false)]
+    public sealed class ShimMethodAttribute : Attribute
+    {
+        public ShimMethodAttribute(string name, int flags)
+        {
+            this.Name = name;
+            this.Flags = (BindingFlags)flags;
+        }
+
+        public ShimMethodAttribute(string name, ShimMethodTypes flags)
+            : this(name, (int)flags)
+        {
+        }
+
+        public ShimMethodAttribute(string name, BindingFlags flags)
+            : this(name, (int)flags)
+        {
+        }
+
+        public string Name { get; private set; }
+
+        public BindingFlags Flags { get; private set; }
+    }
+}

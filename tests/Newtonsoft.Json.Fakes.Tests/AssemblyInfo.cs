@@ -1,0 +1,2 @@
+// Shims replace members for the whole process, so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
