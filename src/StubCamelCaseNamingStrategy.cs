@@ -80,6 +80,36 @@ namespace Newtonsoft . Json . Serialization . Fakes
             return ((IStub)this).InstanceBehavior.Result<StubCamelCaseNamingStrategy, bool>(this, "Equals");
         }
 
+        /// <summary>Sets the stub of NamingStrategy.GetDictionaryKey(String key)</summary>
+        public override string GetDictionaryKey(string key)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy),
+                    (Delegate)(FakesDelegates.Func<string, string>) this.GetDictionaryKey, key);
+            FakesDelegates.Func<string, string> hook = this.GetDictionaryKeyString;
+            if (hook != null)
+                return hook((string) key);
+            if (this.___callBase)
+                return base.GetDictionaryKey((string) key);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCaseNamingStrategy, string>(this, "GetDictionaryKey");
+        }
+
+        /// <summary>Sets the stub of NamingStrategy.GetExtensionDataName(String name)</summary>
+        public override string GetExtensionDataName(string name)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy),
+                    (Delegate)(FakesDelegates.Func<string, string>) this.GetExtensionDataName, name);
+            FakesDelegates.Func<string, string> hook = this.GetExtensionDataNameString;
+            if (hook != null)
+                return hook((string) name);
+            if (this.___callBase)
+                return base.GetExtensionDataName((string) name);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCaseNamingStrategy, string>(this, "GetExtensionDataName");
+        }
+
         /// <summary>Sets the stub of NamingStrategy.GetHashCode()</summary>
         public override int GetHashCode()
         {
@@ -96,6 +126,36 @@ namespace Newtonsoft . Json . Serialization . Fakes
             if (this.___callBase)
                 return base.GetHashCode();
             return ((IStub)this).InstanceBehavior.Result<StubCamelCaseNamingStrategy, int>(this, "GetHashCode");
+        }
+
+        /// <summary>Sets the stub of NamingStrategy.GetPropertyName(String name, Boolean hasSpecifiedName)</summary>
+        public override string GetPropertyName(string name, bool hasSpecifiedName)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy),
+                    (Delegate)(FakesDelegates.Func<string, bool, string>) this.GetPropertyName, name, hasSpecifiedName);
+            FakesDelegates.Func<string, bool, string> hook = this.GetPropertyNameStringBoolean;
+            if (hook != null)
+                return hook((string) name, (bool) hasSpecifiedName);
+            if (this.___callBase)
+                return base.GetPropertyName((string) name, (bool) hasSpecifiedName);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCaseNamingStrategy, string>(this, "GetPropertyName");
+        }
+
+        /// <summary>Sets the stub of NamingStrategy.ResolvePropertyName(String propertyName)</summary>
+        protected override string ResolvePropertyName(string name)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.CamelCaseNamingStrategy),
+                    (Delegate)(FakesDelegates.Func<string, string>) this.ResolvePropertyName, name);
+            FakesDelegates.Func<string, string> hook = this.ResolvePropertyNameString;
+            if (hook != null)
+                return hook((string) name);
+            if (this.___callBase)
+                return base.ResolvePropertyName((string) name);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCaseNamingStrategy, string>(this, "ResolvePropertyName");
         }
         /// <summary>Initialize the stub</summary>
         private void InitializeStub()

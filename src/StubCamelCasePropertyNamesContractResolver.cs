@@ -77,6 +77,306 @@ namespace Newtonsoft . Json . Serialization . Fakes
             }
         }
 
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateArrayContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonArrayContract CreateArrayContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonArrayContract>) this.CreateArrayContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonArrayContract> hook = this.CreateArrayContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateArrayContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonArrayContract>(this, "CreateArrayContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateConstructorParameters(ConstructorInfo constructor, JsonPropertyCollection memberProperties)</summary>
+        protected override IList<JsonProperty> CreateConstructorParameters(ConstructorInfo constructor, global::Newtonsoft.Json.Serialization.JsonPropertyCollection memberProperties)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<ConstructorInfo, global::Newtonsoft.Json.Serialization.JsonPropertyCollection, IList<JsonProperty>>) this.CreateConstructorParameters, constructor, memberProperties);
+            FakesDelegates.Func<ConstructorInfo, global::Newtonsoft.Json.Serialization.JsonPropertyCollection, IList<JsonProperty>> hook = this.CreateConstructorParametersConstructorInfoJsonPropertyCollection;
+            if (hook != null)
+                return hook((ConstructorInfo) constructor, (global::Newtonsoft.Json.Serialization.JsonPropertyCollection) memberProperties);
+            if (this.___callBase)
+                return base.CreateConstructorParameters((ConstructorInfo) constructor, (global::Newtonsoft.Json.Serialization.JsonPropertyCollection) memberProperties);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, IList<JsonProperty>>(this, "CreateConstructorParameters");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonContract CreateContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonContract>) this.CreateContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonContract> hook = this.CreateContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonContract>(this, "CreateContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateDictionaryContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonDictionaryContract CreateDictionaryContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonDictionaryContract>) this.CreateDictionaryContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonDictionaryContract> hook = this.CreateDictionaryContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateDictionaryContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonDictionaryContract>(this, "CreateDictionaryContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateDynamicContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonDynamicContract CreateDynamicContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonDynamicContract>) this.CreateDynamicContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonDynamicContract> hook = this.CreateDynamicContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateDynamicContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonDynamicContract>(this, "CreateDynamicContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateISerializableContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonISerializableContract CreateISerializableContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonISerializableContract>) this.CreateISerializableContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonISerializableContract> hook = this.CreateISerializableContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateISerializableContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonISerializableContract>(this, "CreateISerializableContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateLinqContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonLinqContract CreateLinqContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonLinqContract>) this.CreateLinqContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonLinqContract> hook = this.CreateLinqContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateLinqContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonLinqContract>(this, "CreateLinqContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateMemberValueProvider(MemberInfo member)</summary>
+        protected override IValueProvider CreateMemberValueProvider(MemberInfo member)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<MemberInfo, IValueProvider>) this.CreateMemberValueProvider, member);
+            FakesDelegates.Func<MemberInfo, IValueProvider> hook = this.CreateMemberValueProviderMemberInfo;
+            if (hook != null)
+                return hook((MemberInfo) member);
+            if (this.___callBase)
+                return base.CreateMemberValueProvider((MemberInfo) member);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, IValueProvider>(this, "CreateMemberValueProvider");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateObjectContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonObjectContract CreateObjectContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonObjectContract>) this.CreateObjectContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonObjectContract> hook = this.CreateObjectContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateObjectContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonObjectContract>(this, "CreateObjectContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreatePrimitiveContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonPrimitiveContract CreatePrimitiveContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonPrimitiveContract>) this.CreatePrimitiveContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonPrimitiveContract> hook = this.CreatePrimitiveContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreatePrimitiveContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonPrimitiveContract>(this, "CreatePrimitiveContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateProperties(Type type, MemberSerialization memberSerialization)</summary>
+        protected override IList<JsonProperty> CreateProperties(Type type, Newtonsoft.Json.MemberSerialization memberSerialization)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, Newtonsoft.Json.MemberSerialization, IList<JsonProperty>>) this.CreateProperties, type, memberSerialization);
+            FakesDelegates.Func<Type, Newtonsoft.Json.MemberSerialization, IList<JsonProperty>> hook = this.CreatePropertiesTypeMemberSerialization;
+            if (hook != null)
+                return hook((Type) type, (Newtonsoft.Json.MemberSerialization) memberSerialization);
+            if (this.___callBase)
+                return base.CreateProperties((Type) type, (Newtonsoft.Json.MemberSerialization) memberSerialization);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, IList<JsonProperty>>(this, "CreateProperties");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreatePropertyFromConstructorParameter(JsonProperty matchingMemberProperty, ParameterInfo parameterInfo)</summary>
+        protected override JsonProperty CreatePropertyFromConstructorParameter(JsonProperty matchingMemberProperty, ParameterInfo parameterInfo)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<JsonProperty, ParameterInfo, JsonProperty>) this.CreatePropertyFromConstructorParameter, matchingMemberProperty, parameterInfo);
+            FakesDelegates.Func<JsonProperty, ParameterInfo, JsonProperty> hook = this.CreatePropertyFromConstructorParameterJsonPropertyParameterInfo;
+            if (hook != null)
+                return hook((JsonProperty) matchingMemberProperty, (ParameterInfo) parameterInfo);
+            if (this.___callBase)
+                return base.CreatePropertyFromConstructorParameter((JsonProperty) matchingMemberProperty, (ParameterInfo) parameterInfo);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, JsonProperty>(this, "CreatePropertyFromConstructorParameter");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateProperty(MemberInfo member, MemberSerialization memberSerialization)</summary>
+        protected override JsonProperty CreateProperty(MemberInfo member, Newtonsoft.Json.MemberSerialization memberSerialization)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<MemberInfo, Newtonsoft.Json.MemberSerialization, JsonProperty>) this.CreateProperty, member, memberSerialization);
+            FakesDelegates.Func<MemberInfo, Newtonsoft.Json.MemberSerialization, JsonProperty> hook = this.CreatePropertyMemberInfoMemberSerialization;
+            if (hook != null)
+                return hook((MemberInfo) member, (Newtonsoft.Json.MemberSerialization) memberSerialization);
+            if (this.___callBase)
+                return base.CreateProperty((MemberInfo) member, (Newtonsoft.Json.MemberSerialization) memberSerialization);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, JsonProperty>(this, "CreateProperty");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.CreateStringContract(Type objectType)</summary>
+        protected override global::Newtonsoft.Json.Serialization.JsonStringContract CreateStringContract(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonStringContract>) this.CreateStringContract, objectType);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonStringContract> hook = this.CreateStringContractType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.CreateStringContract((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonStringContract>(this, "CreateStringContract");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.GetSerializableMembers(Type objectType)</summary>
+        protected override List<MemberInfo> GetSerializableMembers(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, List<MemberInfo>>) this.GetSerializableMembers, objectType);
+            FakesDelegates.Func<Type, List<MemberInfo>> hook = this.GetSerializableMembersType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.GetSerializableMembers((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, List<MemberInfo>>(this, "GetSerializableMembers");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.ResolveContractConverter(Type objectType)</summary>
+        protected override Newtonsoft.Json.JsonConverter ResolveContractConverter(Type objectType)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, Newtonsoft.Json.JsonConverter>) this.ResolveContractConverter, objectType);
+            FakesDelegates.Func<Type, Newtonsoft.Json.JsonConverter> hook = this.ResolveContractConverterType;
+            if (hook != null)
+                return hook((Type) objectType);
+            if (this.___callBase)
+                return base.ResolveContractConverter((Type) objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, Newtonsoft.Json.JsonConverter>(this, "ResolveContractConverter");
+        }
+
+        /// <summary>Sets the stub of CamelCasePropertyNamesContractResolver.ResolveContract(Type type)</summary>
+        public override global::Newtonsoft.Json.Serialization.JsonContract ResolveContract(Type type)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.CamelCasePropertyNamesContractResolver),
+                    (Delegate)(FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonContract>) this.ResolveContract, type);
+            FakesDelegates.Func<Type, global::Newtonsoft.Json.Serialization.JsonContract> hook = this.ResolveContractType;
+            if (hook != null)
+                return hook((Type) type);
+            if (this.___callBase)
+                return base.ResolveContract((Type) type);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, global::Newtonsoft.Json.Serialization.JsonContract>(this, "ResolveContract");
+        }
+
+        /// <summary>Sets the stub of DefaultContractResolver.ResolveDictionaryKey(String dictionaryKey)</summary>
+        protected override string ResolveDictionaryKey(string dictionaryKey)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<string, string>) this.ResolveDictionaryKey, dictionaryKey);
+            FakesDelegates.Func<string, string> hook = this.ResolveDictionaryKeyString;
+            if (hook != null)
+                return hook((string) dictionaryKey);
+            if (this.___callBase)
+                return base.ResolveDictionaryKey((string) dictionaryKey);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, string>(this, "ResolveDictionaryKey");
+        }
+
+        /// <summary>Sets the stub of DefaultContractResolver.ResolveExtensionDataName(String extensionDataName)</summary>
+        protected override string ResolveExtensionDataName(string extensionDataName)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<string, string>) this.ResolveExtensionDataName, extensionDataName);
+            FakesDelegates.Func<string, string> hook = this.ResolveExtensionDataNameString;
+            if (hook != null)
+                return hook((string) extensionDataName);
+            if (this.___callBase)
+                return base.ResolveExtensionDataName((string) extensionDataName);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, string>(this, "ResolveExtensionDataName");
+        }
+
+        /// <summary>Sets the stub of DefaultContractResolver.ResolvePropertyName(String propertyName)</summary>
+        protected override string ResolvePropertyName(string propertyName)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Serialization.DefaultContractResolver),
+                    (Delegate)(FakesDelegates.Func<string, string>) this.ResolvePropertyName, propertyName);
+            FakesDelegates.Func<string, string> hook = this.ResolvePropertyNameString;
+            if (hook != null)
+                return hook((string) propertyName);
+            if (this.___callBase)
+                return base.ResolvePropertyName((string) propertyName);
+            return ((IStub)this).InstanceBehavior.Result<StubCamelCasePropertyNamesContractResolver, string>(this, "ResolvePropertyName");
+        }
+
         /// <summary>Initialize the stub</summary>
         private void InitializeStub()
         {

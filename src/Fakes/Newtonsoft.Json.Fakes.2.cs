@@ -232,6 +232,31 @@ namespace Newtonsoft.Json.Fakes
         /// <summary>Newtonsoft.Json.DefaultJsonNameTable.GetCharArrayInt32Int32 的实例 Fakes 存根定义。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, string> GetCharArrayInt32Int32;
         
+        /// <summary>获取一个字符串，其中包含与给定数组中指定字符范围相同的字符。</summary>
+        /// <param name="key">包含要查找的名称的字符数组。</param>
+        /// <param name="start">数组中指定名称第一个字符的从零开始的索引。</param>
+        /// <param name="length">名称中的字符数。</param>
+        /// <returns>一个字符串，其中包含与给定数组中指定字符范围相同的字符。</returns>
+        public override string Get(char[] key, int start, int length)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, string> fbase = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, string>(this.Get);
+                observer.Enter(typeof(DefaultJsonNameTable), fbase, key, start, length);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, string> ftarget = this.GetCharArrayInt32Int32;
+            if ((ftarget != null))
+            {
+                return ftarget(key, start, length);
+            }
+            if (___callBase)
+            {
+                return base.Get(key, start, length);
+            }
+            return this.InstanceBehavior.Result<StubDefaultJsonNameTable, string>(this, "Get");
+        }
+        
         private void InitializeStub()
         {
         }

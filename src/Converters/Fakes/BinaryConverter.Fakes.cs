@@ -120,6 +120,74 @@ namespace Newtonsoft.Json.Converters.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBinaryConverter, bool>(this, "get_CanWrite");
             }
         }
+        
+        /// <summary>Sets the stub of BinaryConverter.CanConvert(Type type)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override bool CanConvert(global::System.Type objectType)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((testValue != null))
+            {
+                global::System.Delegate sh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, bool>(this.CanConvert);
+                testValue.Enter(typeof(global::Newtonsoft.Json.Converters.BinaryConverter), sh, objectType);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, bool> hh = this.CanConvertType;
+            if ((hh != null))
+            {
+                return hh(objectType);
+            }
+            if (this.___callBase)
+            {
+                return base.CanConvert(objectType);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBinaryConverter, bool>(this, "CanConvert");
+        }
+        
+        /// <summary>Sets the stub of BinaryConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override object ReadJson(global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((testValue != null))
+            {
+                global::System.Delegate sh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.JsonReader, global::System.Type, object, global::Newtonsoft.Json.JsonSerializer, object>(this.ReadJson);
+                testValue.Enter(typeof(global::Newtonsoft.Json.Converters.BinaryConverter), sh, reader, objectType, existingValue, serializer);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.JsonReader, global::System.Type, object, global::Newtonsoft.Json.JsonSerializer, object> hh = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((hh != null))
+            {
+                return hh(reader, objectType, existingValue, serializer);
+            }
+            if (this.___callBase)
+            {
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBinaryConverter, object>(this, "ReadJson");
+        }
+        
+        /// <summary>Sets the stub of BinaryConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        public override void WriteJson(global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((testValue != null))
+            {
+                global::System.Delegate sh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.JsonWriter, object, global::Newtonsoft.Json.JsonSerializer>(this.WriteJson);
+                testValue.Enter(typeof(global::Newtonsoft.Json.Converters.BinaryConverter), sh, writer, value, serializer);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.JsonWriter, object, global::Newtonsoft.Json.JsonSerializer> hh = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((hh != null))
+            {
+                hh(writer, value, serializer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.WriteJson(writer, value, serializer);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBinaryConverter>(this, "WriteJson");
+        }
 
         /// <summary>获取或设置存根的行为。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior

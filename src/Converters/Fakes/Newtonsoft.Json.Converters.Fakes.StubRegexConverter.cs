@@ -58,6 +58,46 @@ namespace Newtonsoft.Json.Converters.Fakes
             }
         }
 
+        public override Boolean CanConvert(Type objectType)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Converters.RegexConverter), (Delegate)new FakesDelegates.Func<Type,Boolean>(this.CanConvert), objectType);
+            var func = CanConvertType;
+            if ((object)func != null)
+                return func(objectType);
+            if (CallBase)
+                return base.CanConvert(objectType);
+            return ((IStub)this).InstanceBehavior.Result<StubRegexConverter, Boolean>(this, "CanConvert");
+        }
+
+        public override Object ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Converters.RegexConverter), (Delegate)new FakesDelegates.Func<JsonReader,Type,Object,JsonSerializer,Object>(this.ReadJson), reader, objectType, existingValue, serializer);
+            var func = ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((object)func != null)
+                return func(reader, objectType, existingValue, serializer);
+            if (CallBase)
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            return ((IStub)this).InstanceBehavior.Result<StubRegexConverter, Object>(this, "ReadJson");
+        }
+
+        public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Converters.RegexConverter), (Delegate)new FakesDelegates.Action<JsonWriter,Object,JsonSerializer>(this.WriteJson), writer, value, serializer);
+            var func = WriteJsonJsonWriterObjectJsonSerializer;
+            if ((object)func != null)
+                func(writer, value, serializer);
+            else if (CallBase)
+                base.WriteJson(writer, value, serializer);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubRegexConverter>(this, "WriteJson");
+        }
+
         public FakesDelegates.Func<Type,Boolean> CanConvertType;
         public FakesDelegates.Func<Boolean> CanReadGet;
         public FakesDelegates.Func<Boolean> CanWriteGet;

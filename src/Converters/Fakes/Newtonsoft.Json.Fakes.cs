@@ -125,6 +125,67 @@ namespace Newtonsoft.Json.Converters.Fakes
             }
         }
 
+        /// <summary>Sets the stub of JsonConverter.CanConvert(Type objectType)</summary>
+        [DebuggerHidden()]
+        public override bool CanConvert(System.Type objectType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> stub_CanConvert = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool>(this.CanConvert);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.CustomCreationConverter<T>), stub_CanConvert, objectType);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> _storage_CanConvertType = this.CanConvertType;
+            if ((_storage_CanConvertType != null)) {
+                return _storage_CanConvertType(objectType);
+            }
+            if (___callBase) {
+                return base.CanConvert(objectType);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCustomCreationConverter<T>, bool>(this, "CanConvert");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override object ReadJson(Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> stub_ReadJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object>(this.ReadJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.CustomCreationConverter<T>), stub_ReadJson, reader, objectType, existingValue, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> _storage_ReadJsonJsonReaderTypeObjectJsonSerializer = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((_storage_ReadJsonJsonReaderTypeObjectJsonSerializer != null)) {
+                return _storage_ReadJsonJsonReaderTypeObjectJsonSerializer(reader, objectType, existingValue, serializer);
+            }
+            if (___callBase) {
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCustomCreationConverter<T>, object>(this, "ReadJson");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override void WriteJson(Newtonsoft.Json.JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> stub_WriteJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer>(this.WriteJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.CustomCreationConverter<T>), stub_WriteJson, writer, value, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> _storage_WriteJsonJsonWriterObjectJsonSerializer = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((_storage_WriteJsonJsonWriterObjectJsonSerializer != null)) {
+                _storage_WriteJsonJsonWriterObjectJsonSerializer(writer, value, serializer);
+                return;
+            }
+            if (___callBase) {
+                base.WriteJson(writer, value, serializer);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubCustomCreationConverter<T>>(this, "WriteJson");
+            }
+        }
+
         /// <summary>Sets the stub of CustomCreationConverter`1.Create(Type objectType)</summary>
         [DebuggerHidden()]
         public override T Create(System.Type objectType) {
@@ -280,6 +341,67 @@ namespace Newtonsoft.Json.Converters.Fakes
             }
         }
 
+        /// <summary>Sets the stub of JsonConverter.CanConvert(Type objectType)</summary>
+        [DebuggerHidden()]
+        public override bool CanConvert(System.Type valueType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> stub_CanConvert = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool>(this.CanConvert);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DataSetConverter), stub_CanConvert, valueType);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> _storage_CanConvertType = this.CanConvertType;
+            if ((_storage_CanConvertType != null)) {
+                return _storage_CanConvertType(valueType);
+            }
+            if (___callBase) {
+                return base.CanConvert(valueType);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataSetConverter, bool>(this, "CanConvert");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override object ReadJson(Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> stub_ReadJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object>(this.ReadJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DataSetConverter), stub_ReadJson, reader, objectType, existingValue, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> _storage_ReadJsonJsonReaderTypeObjectJsonSerializer = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((_storage_ReadJsonJsonReaderTypeObjectJsonSerializer != null)) {
+                return _storage_ReadJsonJsonReaderTypeObjectJsonSerializer(reader, objectType, existingValue, serializer);
+            }
+            if (___callBase) {
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataSetConverter, object>(this, "ReadJson");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override void WriteJson(Newtonsoft.Json.JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> stub_WriteJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer>(this.WriteJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DataSetConverter), stub_WriteJson, writer, value, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> _storage_WriteJsonJsonWriterObjectJsonSerializer = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((_storage_WriteJsonJsonWriterObjectJsonSerializer != null)) {
+                _storage_WriteJsonJsonWriterObjectJsonSerializer(writer, value, serializer);
+                return;
+            }
+            if (___callBase) {
+                base.WriteJson(writer, value, serializer);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataSetConverter>(this, "WriteJson");
+            }
+        }
+
         [DebuggerHidden()]
         private void InitializeStub() {
         }
@@ -404,6 +526,67 @@ namespace Newtonsoft.Json.Converters.Fakes
                 else {
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTableConverter, bool>(this, "get_CanWrite");
                 }
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.CanConvert(Type objectType)</summary>
+        [DebuggerHidden()]
+        public override bool CanConvert(System.Type valueType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> stub_CanConvert = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool>(this.CanConvert);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DataTableConverter), stub_CanConvert, valueType);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> _storage_CanConvertType = this.CanConvertType;
+            if ((_storage_CanConvertType != null)) {
+                return _storage_CanConvertType(valueType);
+            }
+            if (___callBase) {
+                return base.CanConvert(valueType);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTableConverter, bool>(this, "CanConvert");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override object ReadJson(Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> stub_ReadJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object>(this.ReadJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DataTableConverter), stub_ReadJson, reader, objectType, existingValue, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> _storage_ReadJsonJsonReaderTypeObjectJsonSerializer = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((_storage_ReadJsonJsonReaderTypeObjectJsonSerializer != null)) {
+                return _storage_ReadJsonJsonReaderTypeObjectJsonSerializer(reader, objectType, existingValue, serializer);
+            }
+            if (___callBase) {
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataTableConverter, object>(this, "ReadJson");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override void WriteJson(Newtonsoft.Json.JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> stub_WriteJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer>(this.WriteJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DataTableConverter), stub_WriteJson, writer, value, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> _storage_WriteJsonJsonWriterObjectJsonSerializer = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((_storage_WriteJsonJsonWriterObjectJsonSerializer != null)) {
+                _storage_WriteJsonJsonWriterObjectJsonSerializer(writer, value, serializer);
+                return;
+            }
+            if (___callBase) {
+                base.WriteJson(writer, value, serializer);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataTableConverter>(this, "WriteJson");
             }
         }
 
@@ -711,6 +894,67 @@ namespace Newtonsoft.Json.Converters.Fakes
                 else {
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDiscriminatedUnionConverter, bool>(this, "get_CanWrite");
                 }
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.CanConvert(Type objectType)</summary>
+        [DebuggerHidden()]
+        public override bool CanConvert(System.Type objectType) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> stub_CanConvert = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool>(this.CanConvert);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DiscriminatedUnionConverter), stub_CanConvert, objectType);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, bool> _storage_CanConvertType = this.CanConvertType;
+            if ((_storage_CanConvertType != null)) {
+                return _storage_CanConvertType(objectType);
+            }
+            if (___callBase) {
+                return base.CanConvert(objectType);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDiscriminatedUnionConverter, bool>(this, "CanConvert");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override object ReadJson(Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> stub_ReadJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object>(this.ReadJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DiscriminatedUnionConverter), stub_ReadJson, reader, objectType, existingValue, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.JsonReader, System.Type, object, Newtonsoft.Json.JsonSerializer, object> _storage_ReadJsonJsonReaderTypeObjectJsonSerializer = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((_storage_ReadJsonJsonReaderTypeObjectJsonSerializer != null)) {
+                return _storage_ReadJsonJsonReaderTypeObjectJsonSerializer(reader, objectType, existingValue, serializer);
+            }
+            if (___callBase) {
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDiscriminatedUnionConverter, object>(this, "ReadJson");
+            }
+        }
+
+        /// <summary>Sets the stub of JsonConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        [DebuggerHidden()]
+        public override void WriteJson(Newtonsoft.Json.JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> stub_WriteJson = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer>(this.WriteJson);
+                stubObserver.Enter(typeof(Newtonsoft.Json.Converters.DiscriminatedUnionConverter), stub_WriteJson, writer, value, serializer);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.JsonWriter, object, Newtonsoft.Json.JsonSerializer> _storage_WriteJsonJsonWriterObjectJsonSerializer = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((_storage_WriteJsonJsonWriterObjectJsonSerializer != null)) {
+                _storage_WriteJsonJsonWriterObjectJsonSerializer(writer, value, serializer);
+                return;
+            }
+            if (___callBase) {
+                base.WriteJson(writer, value, serializer);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDiscriminatedUnionConverter>(this, "WriteJson");
             }
         }
 

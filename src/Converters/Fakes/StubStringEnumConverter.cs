@@ -129,6 +129,49 @@ namespace Newtonsoft.Json.Converters.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Newtonsoft.Json.Converters.Fakes.StubStringEnumConverter, bool>(this, "get_CanWrite");
             }
         }
+        
+        /// <summary>Sets the stub of JsonConverter.CanConvert(Type objectType)</summary>
+        public override bool CanConvert(global::System.Type objectType)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Converters.StringEnumConverter), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, bool>(this.CanConvert), objectType);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, bool> func = this.CanConvertType;
+            if ((object)func != null)
+                return func(objectType);
+            if (this.___callBase)
+                return base.CanConvert(objectType);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Newtonsoft.Json.Converters.Fakes.StubStringEnumConverter, bool>(this, "CanConvert");
+        }
+        
+        /// <summary>Sets the stub of JsonConverter.ReadJson(JsonReader reader, Type objectType, Object existingValue, JsonSerializer serializer)</summary>
+        public override object ReadJson(global::Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, global::Newtonsoft.Json.JsonSerializer serializer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Converters.StringEnumConverter), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.JsonReader, global::System.Type, object, global::Newtonsoft.Json.JsonSerializer, object>(this.ReadJson), reader, objectType, existingValue, serializer);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.JsonReader, global::System.Type, object, global::Newtonsoft.Json.JsonSerializer, object> func = this.ReadJsonJsonReaderTypeObjectJsonSerializer;
+            if ((object)func != null)
+                return func(reader, objectType, existingValue, serializer);
+            if (this.___callBase)
+                return base.ReadJson(reader, objectType, existingValue, serializer);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Newtonsoft.Json.Converters.Fakes.StubStringEnumConverter, object>(this, "ReadJson");
+        }
+        
+        /// <summary>Sets the stub of JsonConverter.WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)</summary>
+        public override void WriteJson(global::Newtonsoft.Json.JsonWriter writer, object value, global::Newtonsoft.Json.JsonSerializer serializer)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(global::Newtonsoft.Json.Converters.StringEnumConverter), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.JsonWriter, object, global::Newtonsoft.Json.JsonSerializer>(this.WriteJson), writer, value, serializer);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Newtonsoft.Json.JsonWriter, object, global::Newtonsoft.Json.JsonSerializer> func = this.WriteJsonJsonWriterObjectJsonSerializer;
+            if ((object)func != null)
+                func(writer, value, serializer);
+            else if (this.___callBase)
+                base.WriteJson(writer, value, serializer);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Newtonsoft.Json.Converters.Fakes.StubStringEnumConverter>(this, "WriteJson");
+        }
         private void InitializeStub()
         { }
         /// <summary>Gets or sets the stub behavior.</summary>

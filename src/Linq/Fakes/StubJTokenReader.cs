@@ -222,6 +222,32 @@ namespace Newtonsoft.Json.Linq.Fakes
         }
         
         /// <summary>
+        /// Changes the reader's state to Closed. If CloseInput is set to <c>true</c>, the source is also closed.
+        /// </summary>
+        public override void Close()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Close);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Close01;
+            if ((hook != null))
+            {
+                hook();
+            }
+            else if (this.___callBase)
+            {
+                base.Close();
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubJTokenReader>(this, "Close");
+            }
+        }
+        
+        /// <summary>
         /// Gets the depth of the current token in the JSON document.
         /// </summary>
         /// <returns>
@@ -260,6 +286,33 @@ namespace Newtonsoft.Json.Linq.Fakes
                     // Whether that yields a default or throws depends on the behavior in use.
                     return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, int>(this, "get_Depth");
                 }
+            }
+        }
+        
+        /// <summary>
+        /// Releases unmanaged and - optionally - managed resources.
+        /// </summary>
+        /// <param name="disposing"><c>true</c> to release both managed and unmanaged resources; <c>false</c> to release only unmanaged resources.</param>
+        protected override void Dispose(bool disposing)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, disposing);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.DisposeBoolean;
+            if ((hook != null))
+            {
+                hook(disposing);
+            }
+            else if (this.___callBase)
+            {
+                base.Dispose(disposing);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubJTokenReader>(this, "Dispose");
             }
         }
         
@@ -395,6 +448,503 @@ namespace Newtonsoft.Json.Linq.Fakes
                 {
                     ((IStub)this).InstanceBehavior.VoidResult<StubJTokenReader>(this, "set_QuoteChar");
                 }
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the underlying JToken.
+        /// </summary>
+        /// <returns><c>true</c> if the next token was read successfully; <c>false</c> if there are no more tokens to read.</returns>
+        public override bool Read()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                // JTokenReader overrides Read, so like Path this call is reported against
+                // JTokenReader rather than JsonReader.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.Read);
+                observer.Enter(typeof(global::Newtonsoft.Json.Linq.JTokenReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.Read01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.Read();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, bool>(this, "Read");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Nullable of Boolean.
+        /// </summary>
+        /// <returns>A Nullable of Boolean. This method will return <c>null</c> at the end of an array.</returns>
+        public override System.Nullable<bool> ReadAsBoolean()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<bool>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<bool>>(this.ReadAsBoolean);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<bool>> hook = this.ReadAsBoolean01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsBoolean();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Nullable<bool>>(this, "ReadAsBoolean");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Nullable of Boolean.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Nullable of Boolean, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<System.Nullable<bool>> ReadAsBooleanAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<bool>>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<bool>>>(this.ReadAsBooleanAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<bool>>> hook = this.ReadAsBooleanAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsBooleanAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<System.Nullable<bool>>>(this, "ReadAsBooleanAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Byte[].
+        /// </summary>
+        /// <returns>A Byte[] or <c>null</c> if the next JSON token is null. This method will return <c>null</c> at the end of an array.</returns>
+        public override byte[] ReadAsBytes()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]>(this.ReadAsBytes);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> hook = this.ReadAsBytes01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsBytes();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, byte[]>(this, "ReadAsBytes");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Byte[].
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Byte[], or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<byte[]> ReadAsBytesAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<byte[]>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<byte[]>>(this.ReadAsBytesAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<byte[]>> hook = this.ReadAsBytesAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsBytesAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<byte[]>>(this, "ReadAsBytesAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Nullable of DateTime.
+        /// </summary>
+        /// <returns>A Nullable of DateTime. This method will return <c>null</c> at the end of an array.</returns>
+        public override System.Nullable<System.DateTime> ReadAsDateTime()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>(this.ReadAsDateTime);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> hook = this.ReadAsDateTime01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDateTime();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Nullable<System.DateTime>>(this, "ReadAsDateTime");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Nullable of DateTime.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Nullable of DateTime, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<System.Nullable<System.DateTime>> ReadAsDateTimeAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<System.DateTime>>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<System.DateTime>>>(this.ReadAsDateTimeAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<System.DateTime>>> hook = this.ReadAsDateTimeAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDateTimeAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<System.Nullable<System.DateTime>>>(this, "ReadAsDateTimeAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Nullable of DateTimeOffset.
+        /// </summary>
+        /// <returns>A Nullable of DateTimeOffset. This method will return <c>null</c> at the end of an array.</returns>
+        public override System.Nullable<System.DateTimeOffset> ReadAsDateTimeOffset()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTimeOffset>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTimeOffset>>(this.ReadAsDateTimeOffset);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTimeOffset>> hook = this.ReadAsDateTimeOffset01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDateTimeOffset();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Nullable<System.DateTimeOffset>>(this, "ReadAsDateTimeOffset");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Nullable of DateTimeOffset.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Nullable of DateTimeOffset, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<System.Nullable<System.DateTimeOffset>> ReadAsDateTimeOffsetAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<System.DateTimeOffset>>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<System.DateTimeOffset>>>(this.ReadAsDateTimeOffsetAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<System.DateTimeOffset>>> hook = this.ReadAsDateTimeOffsetAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDateTimeOffsetAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<System.Nullable<System.DateTimeOffset>>>(this, "ReadAsDateTimeOffsetAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Nullable of Decimal.
+        /// </summary>
+        /// <returns>A Nullable of Decimal. This method will return <c>null</c> at the end of an array.</returns>
+        public override System.Nullable<decimal> ReadAsDecimal()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<decimal>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<decimal>>(this.ReadAsDecimal);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<decimal>> hook = this.ReadAsDecimal01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDecimal();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Nullable<decimal>>(this, "ReadAsDecimal");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Nullable of Decimal.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Nullable of Decimal, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<System.Nullable<decimal>> ReadAsDecimalAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<decimal>>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<decimal>>>(this.ReadAsDecimalAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<decimal>>> hook = this.ReadAsDecimalAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDecimalAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<System.Nullable<decimal>>>(this, "ReadAsDecimalAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Nullable of Double.
+        /// </summary>
+        /// <returns>A Nullable of Double. This method will return <c>null</c> at the end of an array.</returns>
+        public override System.Nullable<double> ReadAsDouble()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<double>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<double>>(this.ReadAsDouble);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<double>> hook = this.ReadAsDouble01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDouble();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Nullable<double>>(this, "ReadAsDouble");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Nullable of Double.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Nullable of Double, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<System.Nullable<double>> ReadAsDoubleAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<double>>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<double>>>(this.ReadAsDoubleAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<double>>> hook = this.ReadAsDoubleAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsDoubleAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<System.Nullable<double>>>(this, "ReadAsDoubleAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a Nullable of Int32.
+        /// </summary>
+        /// <returns>A Nullable of Int32. This method will return <c>null</c> at the end of an array.</returns>
+        public override System.Nullable<int> ReadAsInt32()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<int>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<int>>(this.ReadAsInt32);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<int>> hook = this.ReadAsInt3201;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsInt32();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Nullable<int>>(this, "ReadAsInt32");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a Nullable of Int32.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the Nullable of Int32, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<System.Nullable<int>> ReadAsInt32Async(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<int>>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<int>>>(this.ReadAsInt32Async);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<System.Nullable<int>>> hook = this.ReadAsInt32AsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsInt32Async(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<System.Nullable<int>>>(this, "ReadAsInt32Async");
+            }
+        }
+        
+        /// <summary>
+        /// Reads the next JSON token from the source as a String.
+        /// </summary>
+        /// <returns>A String. This method will return <c>null</c> at the end of an array.</returns>
+        public override string ReadAsString()
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ReadAsString);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ReadAsString01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsString();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, string>(this, "ReadAsString");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source as a String.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is the String, or <c>null</c> at the end of an array.</returns>
+        public override System.Threading.Tasks.Task<string> ReadAsStringAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<string>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<string>>(this.ReadAsStringAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<string>> hook = this.ReadAsStringAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsStringAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<string>>(this, "ReadAsStringAsync");
+            }
+        }
+        
+        /// <summary>
+        /// Asynchronously reads the next JSON token from the source.
+        /// </summary>
+        /// <param name="cancellationToken">The token to monitor for cancellation requests.</param>
+        /// <returns>A Task that represents the asynchronous read. Its Result is <c>true</c> if the next token was read successfully; <c>false</c> if there are no more tokens to read.</returns>
+        public override System.Threading.Tasks.Task<bool> ReadAsync(System.Threading.CancellationToken cancellationToken)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<bool>> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<bool>>(this.ReadAsync);
+                observer.Enter(typeof(global::Newtonsoft.Json.JsonReader), act, cancellationToken);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task<bool>> hook = this.ReadAsyncCancellationToken;
+            if ((hook != null))
+            {
+                return hook(cancellationToken);
+            }
+            else if (this.___callBase)
+            {
+                return base.ReadAsync(cancellationToken);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubJTokenReader, System.Threading.Tasks.Task<bool>>(this, "ReadAsync");
             }
         }
         

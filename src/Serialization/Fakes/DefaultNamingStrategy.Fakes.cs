@@ -89,6 +89,44 @@ namespace Newtonsoft.Json.Serialization.Fakes {
             }
         }
         
+        /// <summary>Sets the stub of NamingStrategy.GetDictionaryKey(String key)</summary>
+        public override string GetDictionaryKey(string key) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, string> minhook = this.GetDictionaryKey;
+                observer.Enter(typeof(NamingStrategy), minhook, key);
+            }
+            FakesDelegates.Func<string, string> hook = this.GetDictionaryKeyString;
+            if (hook != null) {
+                return hook(key);
+            }
+            if (this.___callBase) {
+                return base.GetDictionaryKey(key);
+            }
+            else {
+                return ((IStub)this).InstanceBehavior.Result<StubDefaultNamingStrategy, string>(this, "GetDictionaryKey");
+            }
+        }
+        
+        /// <summary>Sets the stub of NamingStrategy.GetExtensionDataName(String name)</summary>
+        public override string GetExtensionDataName(string name) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, string> minhook = this.GetExtensionDataName;
+                observer.Enter(typeof(NamingStrategy), minhook, name);
+            }
+            FakesDelegates.Func<string, string> hook = this.GetExtensionDataNameString;
+            if (hook != null) {
+                return hook(name);
+            }
+            if (this.___callBase) {
+                return base.GetExtensionDataName(name);
+            }
+            else {
+                return ((IStub)this).InstanceBehavior.Result<StubDefaultNamingStrategy, string>(this, "GetExtensionDataName");
+            }
+        }
+        
         /// <summary>
         /// Same dispatch order as Equals: observer, GetHashCode01, CallBase, then the instance
         /// behavior.
@@ -108,6 +146,25 @@ namespace Newtonsoft.Json.Serialization.Fakes {
             }
             else {
                 return ((IStub)this).InstanceBehavior.Result<StubDefaultNamingStrategy, int>(this, "GetHashCode");
+            }
+        }
+        
+        /// <summary>Sets the stub of NamingStrategy.GetPropertyName(String name, Boolean hasSpecifiedName)</summary>
+        public override string GetPropertyName(string name, bool hasSpecifiedName) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, bool, string> minhook = this.GetPropertyName;
+                observer.Enter(typeof(NamingStrategy), minhook, name, hasSpecifiedName);
+            }
+            FakesDelegates.Func<string, bool, string> hook = this.GetPropertyNameStringBoolean;
+            if (hook != null) {
+                return hook(name, hasSpecifiedName);
+            }
+            if (this.___callBase) {
+                return base.GetPropertyName(name, hasSpecifiedName);
+            }
+            else {
+                return ((IStub)this).InstanceBehavior.Result<StubDefaultNamingStrategy, string>(this, "GetPropertyName");
             }
         }
         
@@ -132,6 +189,25 @@ namespace Newtonsoft.Json.Serialization.Fakes {
             }
             set {
                 this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of DefaultNamingStrategy.ResolvePropertyName(String name)</summary>
+        protected override string ResolvePropertyName(string name) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, string> minhook = this.ResolvePropertyName;
+                observer.Enter(typeof(DefaultNamingStrategy), minhook, name);
+            }
+            FakesDelegates.Func<string, string> hook = this.ResolvePropertyNameString;
+            if (hook != null) {
+                return hook(name);
+            }
+            if (this.___callBase) {
+                return base.ResolvePropertyName(name);
+            }
+            else {
+                return ((IStub)this).InstanceBehavior.Result<StubDefaultNamingStrategy, string>(this, "ResolvePropertyName");
             }
         }
     }

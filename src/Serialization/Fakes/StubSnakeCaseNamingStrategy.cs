@@ -99,6 +99,42 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 return ((IStub)this).InstanceBehavior.Result<StubSnakeCaseNamingStrategy, System.Boolean>(this, "Equals");
         }
         
+        /// <summary>Sets the stub of NamingStrategy.GetDictionaryKey(String key)</summary>
+        public override System.String GetDictionaryKey(System.String key)
+        {
+            var c = ((IStubObservable)this).InstanceObserver;
+            if (c != null)
+            {
+                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String>(this.GetDictionaryKey);
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy), d, key);
+            }
+            var b = GetDictionaryKeyString;
+            if (b != null)
+                return b(key);
+            if (___callBase)
+                return base.GetDictionaryKey(key);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSnakeCaseNamingStrategy, System.String>(this, "GetDictionaryKey");
+        }
+        
+        /// <summary>Sets the stub of NamingStrategy.GetExtensionDataName(String name)</summary>
+        public override System.String GetExtensionDataName(System.String name)
+        {
+            var c = ((IStubObservable)this).InstanceObserver;
+            if (c != null)
+            {
+                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String>(this.GetExtensionDataName);
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy), d, name);
+            }
+            var b = GetExtensionDataNameString;
+            if (b != null)
+                return b(name);
+            if (___callBase)
+                return base.GetExtensionDataName(name);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSnakeCaseNamingStrategy, System.String>(this, "GetExtensionDataName");
+        }
+        
         /// <summary>Sets the stub of Object.GetHashCode()</summary>
         public override System.Int32 GetHashCode()
         {
@@ -118,6 +154,42 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 return base.GetHashCode();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubSnakeCaseNamingStrategy, System.Int32>(this, "GetHashCode");
+        }
+        
+        /// <summary>Sets the stub of NamingStrategy.GetPropertyName(String name, Boolean hasSpecifiedName)</summary>
+        public override System.String GetPropertyName(System.String name, System.Boolean hasSpecifiedName)
+        {
+            var c = ((IStubObservable)this).InstanceObserver;
+            if (c != null)
+            {
+                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.Boolean, System.String>(this.GetPropertyName);
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::Newtonsoft.Json.Serialization.NamingStrategy), d, name, hasSpecifiedName);
+            }
+            var b = GetPropertyNameStringBoolean;
+            if (b != null)
+                return b(name, hasSpecifiedName);
+            if (___callBase)
+                return base.GetPropertyName(name, hasSpecifiedName);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSnakeCaseNamingStrategy, System.String>(this, "GetPropertyName");
+        }
+        
+        /// <summary>Sets the stub of NamingStrategy.ResolvePropertyName(String name)</summary>
+        protected override System.String ResolvePropertyName(System.String name)
+        {
+            var c = ((IStubObservable)this).InstanceObserver;
+            if (c != null)
+            {
+                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String>(this.ResolvePropertyName);
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::Newtonsoft.Json.Serialization.SnakeCaseNamingStrategy), d, name);
+            }
+            var b = ResolvePropertyNameString;
+            if (b != null)
+                return b(name);
+            if (___callBase)
+                return base.ResolvePropertyName(name);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSnakeCaseNamingStrategy, System.String>(this, "ResolvePropertyName");
         }
         
         /// <summary>
