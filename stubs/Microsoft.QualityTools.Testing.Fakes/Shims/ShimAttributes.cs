@@ -6,18 +6,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     using System.Reflection;
 
     /// <summary>The visibility and kind of a shimmed member.</summary>
-    [Flags]
     public enum ShimMethodTypes
     {
-        None = 0,
-        Instance = 4,
-        Static = 8,
-        Public = 16,
-        NonPublic = 32,
-        InstancePublic = Instance | Public,
-        InstanceNonPublic = Instance | NonPublic,
-        StaticPublic = Static | Public,
-        StaticNonPublic = Static | NonPublic,
+        InstancePublic = BindingFlags.Instance | BindingFlags.Public,
+        InstanceNonPublic = BindingFlags.Instance | BindingFlags.NonPublic,
+        StaticNonPublic = BindingFlags.Static | BindingFlags.NonPublic,
     }
 
     /// <summary>Marks a shim class with the type whose members it replaces.</summary>

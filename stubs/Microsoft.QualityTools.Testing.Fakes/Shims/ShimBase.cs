@@ -3,9 +3,6 @@
 namespace Microsoft.QualityTools.Testing.Fakes.Shims
 {
     using System;
-    using System.Reflection;
-    using System.Reflection.Emit;
-    using System.Runtime.CompilerServices;
 
     /// <summary>The base of every shim class.</summary>
     public abstract class ShimBase

@@ -18,7 +18,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         private static IShimBehavior current;
 
         /// <summary>Runs the real member.</summary>
-        public static IShimBehavior Fallthrough { get; } = new FallthroughShimBehavior();
+        internal static IShimBehavior Fallthrough { get; } = new FallthroughShimBehavior();
 
         /// <summary>Throws ShimNotImplementedException.</summary>
         public static IShimBehavior NotImplemented { get; } = new NotImplementedShimBehavior();
