@@ -19,10 +19,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     {
         public ShimClassAttribute(Type shimmedType)
         {
-            this.ShimmedType = shimmedType;
         }
-
-        public Type ShimmedType { get; private set; }
     }
 
     /// <summary>Marks a shim member with the name and binding flags of the member it replaces.</summary>
@@ -31,8 +28,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     {
         public ShimMethodAttribute(string name, int flags)
         {
-            this.Name = name;
-            this.Flags = (BindingFlags)flags;
         }
 
         public ShimMethodAttribute(string name, ShimMethodTypes flags)
@@ -44,9 +39,5 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             : this(name, (int)flags)
         {
         }
-
-        public string Name { get; private set; }
-
-        public BindingFlags Flags { get; private set; }
     }
 }

@@ -14,10 +14,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>A shim of the given (closed) type.</summary>
         protected ShimBase(Type shimmedType)
         {
-            this.ShimmedType = shimmedType;
         }
-
-        public Type ShimmedType { get; private set; }
     }
 
     /// <summary>The base of the shims of T that can stand for one instance.</summary>

@@ -53,9 +53,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     {
         public StubClassAttribute(Type stubbedType)
         {
-            this.StubbedType = stubbedType;
         }
-
-        public Type StubbedType { get; private set; }
     }
 }
