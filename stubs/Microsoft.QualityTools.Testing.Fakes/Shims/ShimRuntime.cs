@@ -1,4 +1,5 @@
-// Stand-in for the Microsoft Fakes runtime, which no package registry serves: written from
+// Stand-in for the runtime that src/ calls (namespaces Microsoft.QualityTools.Testing.Fakes,
+// .Shims and .Stubs), which no package registry serves: written from
 // the calls in src/ alone. The replacing of methods is handed to the Lib.Harmony package.
 namespace Microsoft.QualityTools.Testing.Fakes.Shims
 {
