@@ -205,5 +205,17 @@ namespace Newtonsoft.Json.Fakes.Tests
                 Assert.Equal("{\"orderId\":3}", JsonConvert.SerializeObject(new Order { Id = 3 }, settings));
             }
         }
+
+        [Fact]
+        public void ValueProviderShimInARealSerialization()
+        {
+            using (ShimsContext.Create())
+            {
+                ShimDynamicValueProvider.AllInstances.GetValueObject = (provider, target) => 77;
+
+                Assert.Equal("{\"Id\":77}", JsonConvert.SerializeObject(new Order { Id = 1 }));
+            }
+            Assert.Equal("{\"Id\":1}", JsonConvert.SerializeObject(new Order { Id = 1 }));
+        }
     }
 }
